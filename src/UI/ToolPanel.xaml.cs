@@ -179,8 +179,7 @@ namespace BELNEREN.UI
         }
 
         /// <summary>
-        /// Without a culture argument, the lookup uses the thread's current UI culture rather than
-        /// the chosen language.
+        /// Tooltips are looked up in the chosen language, as in changeQuickToolsLanguage.
         /// </summary>
         private void ToolPanel_Loaded(object sender, RoutedEventArgs e)
         {
@@ -190,7 +189,7 @@ namespace BELNEREN.UI
             {
                 if (btn.Name != string.Empty && btn.Name != null)
                 {
-                    btn.ToolTip = Properties.Resources.ResourceManager.GetString(btn.Name);
+                    btn.ToolTip = Properties.Resources.ResourceManager.GetString(btn.Name, Globals.ThisAddIn.language);
                 }
             }
         }

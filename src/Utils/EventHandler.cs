@@ -4,6 +4,7 @@ namespace BELNEREN.Utils
     using WebSocketSharp;
     using WebSocketSharp.Server;
     using NLog;
+    using Logger = NLog.Logger;
 
     /// <summary>
     /// Maps a group character to the session IDs registered under it. It is static, so one table
@@ -13,6 +14,8 @@ namespace BELNEREN.Utils
     {
         public static Dictionary<char, List<string>> SessionDic = new Dictionary<char, List<string>>();
     }
+
+    public delegate void NotifyClientIn();
 
     public class EventHandler : WebSocketBehavior
     {

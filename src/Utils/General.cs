@@ -149,8 +149,7 @@ namespace BELNEREN.Utils
         {
             HslColor hsl = new HslColor(H, S / 100d, L / 100d);
             System.Windows.Media.Color c = hsl.ToColor();
-            // Channels are passed as B, G, R, so callers receive red and blue in swapped slots.
-            return System.Drawing.Color.FromArgb(c.A, c.B, c.G, c.R);
+            return System.Drawing.Color.FromArgb(c.A, c.R, c.G, c.B);
         }
 
         /// <summary>

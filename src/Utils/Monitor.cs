@@ -15,7 +15,7 @@ namespace BELNEREN.Utils
             {
                 // The anonymous type is sent as JSON with properties jobName, metricType, params
                 // and labels.
-                await "http://203.0.113.10:8002/prometheus".PostJsonAsync(new { jobName = "vsto", metricType, @params, labels });
+                await Settings.METRICS_ENDPOINT.PostJsonAsync(new { jobName = "vsto", metricType, @params, labels });
             }
             catch // 普罗米修斯没挂载的话，会出错，所以捕获异常
             {

@@ -6,6 +6,7 @@ namespace BELNEREN.Utils
     using WebSocketSharp.Server;
     using System.Net.NetworkInformation;
     using NLog;
+    using Logger = NLog.Logger;
 
     /// <summary>
     /// The server binds to loopback, so only processes on this machine can reach the relay.
@@ -143,6 +144,12 @@ namespace BELNEREN.Utils
     class Settings
     {
         public const int SERVER_PORT = 10123;
+
+        /// <summary>
+        /// Where usage metrics are posted; the environment variable BELNEREN_METRICS_ENDPOINT overrides it.
+        /// </summary>
+        public static string METRICS_ENDPOINT =>
+            Environment.GetEnvironmentVariable("BELNEREN_METRICS_ENDPOINT") ?? "http://203.0.113.10:8002/prometheus";
 
         public Settings()
         {
