@@ -21,7 +21,7 @@ namespace BELNEREN.Utils
     {
         private static readonly Logger Logger = LogManager.GetCurrentClassLogger();
 
-        private readonly object eventLock = new object();
+        private static readonly object eventLock = new object();
 
         // Define an event that other classes can subscribe to
         public static event NotifyClientIn ClientIn;
