@@ -117,7 +117,7 @@ namespace Microsoft.Office.Interop.PowerPoint
             application.RaiseWindowSelectionChange(this);
         }
 
-        // Shapes deleted, grouped or merged since they were selected are no longer selected.
+        // Shapes grouped or merged since they were selected are no longer selected.
         private IEnumerable<Shape> Live()
         {
             return shapes.Where(s => s.Slide.Shapes.Items.Contains(s));
@@ -249,11 +249,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         public void Select(MsoTriState Replace = MsoTriState.msoTrue)
         {
             Slide.Application.ActiveWindow.Selection.Set(new[] { this }, Replace == MsoTriState.msoTrue);
-        }
-
-        public void Delete()
-        {
-            Slide.Shapes.Items.Remove(this);
         }
 
         // Moves and stretches a group's members so that the group's start edge and size along one axis take
