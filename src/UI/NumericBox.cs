@@ -13,6 +13,11 @@ namespace BELNEREN.UI
             new FrameworkPropertyMetadata(0, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
                 (d, e) => ((NumericBox)d).Text = e.NewValue.ToString()));
 
+        public NumericBox()
+        {
+            Text = Value.ToString();
+        }
+
         public int Value
         {
             get { return (int)GetValue(ValueProperty); }
