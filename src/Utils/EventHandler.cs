@@ -55,9 +55,9 @@ namespace BELNEREN.Utils
             lock (eventLock)
             {
                 string msg = e.Data;
-                // Data must hold at least one character, and a registration needs two. A leading
-                // '2' is always read as registration, so group '2' can be joined but never
-                // addressed.
+                // An empty message, or a registration with no group, is ignored. A leading '2' is
+                // always read as registration, so group '2' can be joined but never addressed.
+                if (msg.Length == 0 || msg == "2") return;
                 if (msg[0] == '2') // registration
                 {
                     char regTarget = msg[1];

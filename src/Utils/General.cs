@@ -242,12 +242,13 @@ namespace BELNEREN.Utils
             {
                 RegistryKey hkml = Registry.CurrentUser;
                 Dictionary<string, string> dic = new Dictionary<string, string> { { "Software\\Microsoft\\Office\\PowerPoint\\Addins", "Software\\Kingsoft\\Office\\WPP\\AddinsWL" } };
-                RegistryKey rk2 = hkml.CreateSubKey("Software\\Kingsoft\\Office\\WPP\\AddinsWL");
+                using RegistryKey rk2 = hkml.CreateSubKey("Software\\Kingsoft\\Office\\WPP\\AddinsWL");
                 foreach (var item in dic)
                 {
                     // If the PowerPoint add-ins key is absent, this throws, the catch below
                     // handles it, and nothing is written.
-                    foreach (var subKeyName in hkml.OpenSubKey(item.Key, true).GetSubKeyNames())
+                    using RegistryKey addins = hkml.OpenSubKey(item.Key, true);
+                    foreach (var subKeyName in addins.GetSubKeyNames())
                     {
                         // Each add-in subkey name becomes a string value whose name and data are
                         // the same.

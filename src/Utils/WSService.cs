@@ -76,7 +76,8 @@ namespace BELNEREN.Utils
                         Task.Run(async () =>
                         {
                             await Task.Delay(1000);
-                            Connect(handleOnMessage);
+                            // A Close during the delay ends the loop here.
+                            if (reconnect) Connect(handleOnMessage);
                         });
                     }
                     else
