@@ -111,10 +111,10 @@ namespace BELNEREN.UI
             registerNativeEvent(pointEditBtn, EditFuncs.PointsEdit);
             registerNativeEvent(text2ShapeBtn, EditFuncs.Text2Shape);
 
-            registerNativeEvent(leftRotate1DegBtn, EditFuncs.RotateLeft1Def);
-            registerNativeEvent(rotateLeft90DegBtn, EditFuncs.RotateLeft90Def);
-            registerNativeEvent(rightRotate1DegBtn, EditFuncs.RotateRight1Def);
-            registerNativeEvent(rotateRight90DegBtn, EditFuncs.RotateRight90Def);
+            registerNativeEvent(leftRotate1DegBtn, EditFuncs.RotateLeft1Deg);
+            registerNativeEvent(rotateLeft90DegBtn, EditFuncs.RotateLeft90Deg);
+            registerNativeEvent(rightRotate1DegBtn, EditFuncs.RotateRight1Deg);
+            registerNativeEvent(rotateRight90DegBtn, EditFuncs.RotateRight90Deg);
             registerNativeEvent(upsideDownBtn, EditFuncs.FlipUpsideDown);
             registerNativeEvent(flipLeftRight, EditFuncs.FlipLeftRight);
 
@@ -456,30 +456,30 @@ namespace BELNEREN.UI
 
             // Buttons in this list are enabled and every other button in allBtns is disabled.
             // Layer order and single-shape resizing fit any selection.
-            Button[] AbsoultelyNotNeedBtns = new Button[] { moveForwardBtn, moveBackwardBtn, move2FrontdBtn, move2BackdBtn,  // 图层
+            Button[] enabledBtns = new Button[] { moveForwardBtn, moveBackwardBtn, move2FrontdBtn, move2BackdBtn,  // 图层
                 singleHeightUpBtn, singleSizeUpBtn, singleWidthUpBtn,
                 singleHeightDownBtn, singleSizeDownBtn, singleWidthDownBtn};
 
             // Blocks in this list are enabled and the rest of fiveBlocks are disabled.
-            Border[] absoultelyNeedBlocks = new Border[] { RotateBlock, TBLBlock, LayerBlock };
+            Border[] enabledBlocks = new Border[] { RotateBlock, TBLBlock, LayerBlock };
 
             switch (firstShape.Type)
             {
                 case MsoShapeType.msoTextBox:
                 case MsoShapeType.msoPlaceholder:
-                    AbsoultelyNotNeedBtns = AbsoultelyNotNeedBtns.Concat(new Button[] { text2ShapeBtn }).ToArray();
+                    enabledBtns = enabledBtns.Concat(new Button[] { text2ShapeBtn }).ToArray();
                     break;
                 case MsoShapeType.msoAutoShape:
                 case MsoShapeType.msoFreeform:
-                    absoultelyNeedBlocks = absoultelyNeedBlocks.Concat(new Border[] { TDRotateBlock }).ToArray();
+                    enabledBlocks = enabledBlocks.Concat(new Border[] { TDRotateBlock }).ToArray();
                     break;
                 case MsoShapeType.msoGroup:
                 case MsoShapeType.msoPicture:
-                    AbsoultelyNotNeedBtns = AbsoultelyNotNeedBtns.Concat(new Button[] { ungroupBtn }).ToArray();
+                    enabledBtns = enabledBtns.Concat(new Button[] { ungroupBtn }).ToArray();
                     break;
                 case MsoShapeType.mso3DModel:
                 case MsoShapeType.msoLinked3DModel:
-                    absoultelyNeedBlocks = absoultelyNeedBlocks.Concat(new Border[] { TDRotateBlock }).ToArray();
+                    enabledBlocks = enabledBlocks.Concat(new Border[] { TDRotateBlock }).ToArray();
                     break;
                 default:
                     break;
@@ -487,7 +487,7 @@ namespace BELNEREN.UI
 
             foreach (var border in fiveBlocks)
             {
-                if (absoultelyNeedBlocks.Contains(border))
+                if (enabledBlocks.Contains(border))
                 {
                     border.IsEnabled = true;
                     continue;
@@ -497,7 +497,7 @@ namespace BELNEREN.UI
 
             foreach (var btn in allBtns)
             {
-                if (AbsoultelyNotNeedBtns.Contains(btn))
+                if (enabledBtns.Contains(btn))
                 {
                     btn.IsEnabled = true;
                     continue;

@@ -126,10 +126,10 @@ namespace BELNEREN.Utils
             }
         }
 
-        public static void RotateLeft1Def() { Selected().IncrementRotation(-1); }
-        public static void RotateRight1Def() { Selected().IncrementRotation(1); }
-        public static void RotateLeft90Def() { Selected().IncrementRotation(-90); }
-        public static void RotateRight90Def() { Selected().IncrementRotation(90); }
+        public static void RotateLeft1Deg() { Selected().IncrementRotation(-1); }
+        public static void RotateRight1Deg() { Selected().IncrementRotation(1); }
+        public static void RotateLeft90Deg() { Selected().IncrementRotation(-90); }
+        public static void RotateRight90Deg() { Selected().IncrementRotation(90); }
         public static void FlipUpsideDown() { Selected().Flip(MsoFlipCmd.msoFlipVertical); }
         public static void FlipLeftRight() { Selected().Flip(MsoFlipCmd.msoFlipHorizontal); }
 

@@ -166,13 +166,13 @@ namespace BELNEREN.Utils
         /// </summary>
         public string GenerateID()
         {
-            string digitaly = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            string uppercase = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
             string lowercase = "abcdefghijklmnopqrstuvwxyz";
             string digital = "1234567890";
             string random = digital;
             // The pool holds 72 characters: digits twice, plus both alphabets. Digits are drawn
             // with double weight.
-            random += digitaly + lowercase + digital;
+            random += uppercase + lowercase + digital;
             int length = 10; //指定获取的字符串长度
             string result = string.Empty;
             for (int i = 0; i < length; i++)
@@ -240,19 +240,19 @@ namespace BELNEREN.Utils
         {
             try
             {
-                RegistryKey hkml = Registry.CurrentUser;
+                RegistryKey hkcu = Registry.CurrentUser;
                 Dictionary<string, string> dic = new Dictionary<string, string> { { "Software\\Microsoft\\Office\\PowerPoint\\Addins", "Software\\Kingsoft\\Office\\WPP\\AddinsWL" } };
-                using RegistryKey rk2 = hkml.CreateSubKey("Software\\Kingsoft\\Office\\WPP\\AddinsWL");
+                using RegistryKey whitelist = hkcu.CreateSubKey("Software\\Kingsoft\\Office\\WPP\\AddinsWL");
                 foreach (var item in dic)
                 {
                     // If the PowerPoint add-ins key is absent, this throws, the catch below
                     // handles it, and nothing is written.
-                    using RegistryKey addins = hkml.OpenSubKey(item.Key, true);
+                    using RegistryKey addins = hkcu.OpenSubKey(item.Key, true);
                     foreach (var subKeyName in addins.GetSubKeyNames())
                     {
                         // Each add-in subkey name becomes a string value whose name and data are
                         // the same.
-                        rk2.SetValue(subKeyName, subKeyName, RegistryValueKind.String);
+                        whitelist.SetValue(subKeyName, subKeyName, RegistryValueKind.String);
                     }
                 }
             }

@@ -35,7 +35,7 @@ namespace BELNEREN.Utils
 
         public static async void SendGauge(string name, float setNum, string description = "")
         {
-            await SendMonitorDataAsync(METRIC_TYPE.GUAGE, new { name, description, setNum = new { first = setNum } }, new { });
+            await SendMonitorDataAsync(METRIC_TYPE.GAUGE, new { name, description, setNum = new { first = setNum } }, new { });
         }
 
         public static async void SendHistogram(string name, float observe, string description = "")

@@ -159,7 +159,7 @@ namespace BELNEREN.Utils
 
     class CommTargets
     {
-        public const string DESTKOP_APP = "1";
+        public const string DESKTOP_APP = "1";
         public const string MAIN = "2";
         public const string DESKTOP_MAIN = "3";
         public CommTargets()

@@ -149,12 +149,12 @@ namespace BELNEREN.Tests
             b.Rotation = 45;
             host.Select(a, b);
 
-            EditFuncs.RotateLeft1Def();
+            EditFuncs.RotateLeft1Deg();
             Assert.Equal(new[] { 359f, 44f }, new[] { a.Rotation, b.Rotation });
-            EditFuncs.RotateRight90Def();
-            EditFuncs.RotateRight1Def();
+            EditFuncs.RotateRight90Deg();
+            EditFuncs.RotateRight1Deg();
             Assert.Equal(new[] { 90f, 135f }, new[] { a.Rotation, b.Rotation });
-            EditFuncs.RotateLeft90Def();
+            EditFuncs.RotateLeft90Deg();
             Assert.Equal(new[] { 0f, 45f }, new[] { a.Rotation, b.Rotation });
 
             EditFuncs.FlipUpsideDown();
