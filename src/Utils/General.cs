@@ -51,19 +51,19 @@ namespace BELNEREN.Utils
             // A sort other than '0', '1' or '2' yields an empty sequence.
             switch (sort)
             {
-                case '1':
+                case RandomizationConstants.SORT_ASCENDING:
                     {
                         for (int i = 0; i < count; i++)
                             yield return random_list[i];
                     }
                     break;
-                case '2':
+                case RandomizationConstants.SORT_DESCENDING:
                     {
                         for (int i = count - 1; i >= 0; i--)
                             yield return random_list[i];
                     }
                     break;
-                case '0':
+                case RandomizationConstants.SORT_RANDOM:
                     {
                         // Ordering by a fresh random key shuffles the sorted values.
                         float[] random_list_temp = random_list.OrderBy(x => r.Next()).ToArray();
@@ -86,7 +86,7 @@ namespace BELNEREN.Utils
         public IEnumerable<System.Drawing.Color> GetRandomColor(char range, char variable, float[] hslColor, char sort, bool uniform, int count)
         {
 
-            if (range == '0')
+            if (range == RandomizationConstants.COLOR_RANGE_GLOBAL)
             {
                 for (int i = 0; i < count; i++)
                 {
@@ -104,7 +104,7 @@ namespace BELNEREN.Utils
                 // variable yields nothing.
                 switch (variable)
                 {
-                    case '0':
+                    case RandomizationConstants.COLOR_VARIABLE_HUE:
                         {
                             list = GetRandomList(0, 360, count, uniform, sort);
                             foreach (var i in list)
@@ -116,7 +116,7 @@ namespace BELNEREN.Utils
                             }
                         }
                         break;
-                    case '1':
+                    case RandomizationConstants.COLOR_VARIABLE_SATURATION:
                         {
                             foreach (var i in list)
                             {
@@ -125,7 +125,7 @@ namespace BELNEREN.Utils
                             }
                         }
                         break;
-                    case '2':
+                    case RandomizationConstants.COLOR_VARIABLE_LIGHTNESS:
                         {
                             foreach (var i in list)
                             {

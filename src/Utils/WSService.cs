@@ -111,7 +111,7 @@ namespace BELNEREN.Utils
         /// The relay reads only the first character as the target group. For example, Send("x")
         /// transmits "1x" and group '1' receives "x".
         /// </summary>
-        public void Send(string msg, string target = "1")
+        public void Send(string msg, string target = CommTargets.DESKTOP_APP)
         {
             try
             {
