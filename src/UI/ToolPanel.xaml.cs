@@ -204,12 +204,11 @@ namespace BELNEREN.UI
             var children = LogicalTreeHelper.GetChildren(parent);
             foreach (var child in children)
             {
-                if (child is DependencyObject)
+                if (child is DependencyObject depChild)
                 {
-                    DependencyObject depChild = child as DependencyObject;
-                    if (child is T)
+                    if (child is T match)
                     {
-                        logicalCollection.Add(child as T);
+                        logicalCollection.Add(match);
                     }
                     GetLogicalChildCollection(depChild, logicalCollection);
                 }

@@ -26,8 +26,6 @@ namespace BELNEREN.Utils
         // Define an event that other classes can subscribe to
         public static event NotifyClientIn ClientIn;
 
-        public EventHandler() { }
-
         protected virtual void OnClientIn()
         {
             ClientIn?.Invoke();  // Invoke the event if there are subscribers

@@ -37,11 +37,10 @@ namespace BELNEREN.Utils
             }
             else
             {
-                double diff = (double)to - (double)from;
+                double diff = (double)to - from;
                 for (int i = 0; i < count; i++)
                 {
-                    double temp = r.NextDouble() * diff + from;
-                    random_list[i] = (float)temp;
+                    random_list[i] = (float)(r.NextDouble() * diff + from);
                 }
             }
 
@@ -66,8 +65,7 @@ namespace BELNEREN.Utils
                 case RandomizationConstants.SORT_RANDOM:
                     {
                         // Ordering by a fresh random key shuffles the sorted values.
-                        float[] random_list_temp = random_list.OrderBy(x => r.Next()).ToArray();
-                        foreach (var i in random_list_temp)
+                        foreach (var i in random_list.OrderBy(x => r.Next()))
                             yield return i;
                     }
                     break;
@@ -169,10 +167,9 @@ namespace BELNEREN.Utils
             string uppercase = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
             string lowercase = "abcdefghijklmnopqrstuvwxyz";
             string digital = "1234567890";
-            string random = digital;
             // The pool holds 72 characters: digits twice, plus both alphabets. Digits are drawn
             // with double weight.
-            random += uppercase + lowercase + digital;
+            string random = digital + uppercase + lowercase + digital;
             int length = 10; //指定获取的字符串长度
             string result = string.Empty;
             for (int i = 0; i < length; i++)
@@ -183,7 +180,7 @@ namespace BELNEREN.Utils
                 do
                 {
                     int randNumber = r.Next(0, random.Length); //随机获取一个字符
-                    temp = random.ToCharArray()[randNumber].ToString();
+                    temp = random[randNumber].ToString();
                 } while (result.IndexOf(temp) != -1);
                 result += temp;
             }

@@ -151,10 +151,6 @@ namespace BELNEREN.Utils
         /// </summary>
         public static string METRICS_ENDPOINT =>
             Environment.GetEnvironmentVariable("BELNEREN_METRICS_ENDPOINT") ?? "http://203.0.113.10:8002/prometheus";
-
-        public Settings()
-        {
-        }
     }
 
     class CommTargets
@@ -162,9 +158,6 @@ namespace BELNEREN.Utils
         public const string DESKTOP_APP = "1";
         public const string MAIN = "2";
         public const string DESKTOP_MAIN = "3";
-        public CommTargets()
-        {
-        }
     }
 
     class RandomizationConstants
